@@ -1,0 +1,6 @@
+namespace CYLADEX
+{
+    public class CV_ktr
+    {
+    }//end of public class CV_ktr
+}//end of namespace CYLADEX

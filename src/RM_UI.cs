@@ -1,0 +1,3 @@
+namespace RM_UI
+{
+}//end of namespace RM_UI

@@ -1,0 +1,6 @@
+namespace CYLADEX
+{
+    public class zalacznik
+    {
+    }//end of public class zalacznik
+}//end of namespace CYLADEX
